@@ -5,10 +5,7 @@ using System.IO;
 using System.Text;
 
 using PDAClient.Base;
-using PDAClient.Common;
-using PDAClient.Svc;
 using PDAClient.Tools;
-using PDAClient.XMLInterface;
 using PDAClient.CustomControls;
 
 using PDACommonModel;

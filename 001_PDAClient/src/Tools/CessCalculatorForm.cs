@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Resources;
 
 using PDAClient.Base;
-using PDAClient.Common;
-using PDAClient.Svc;
 using PDAClient.CustomControls;
 
 using PDACommonModel;
