@@ -133,6 +133,7 @@ namespace PDAClient.VirementDocumentInfo
             this.listView1.Size = new Size(240, 268);
             this.listView1.TabIndex = 0;
             this.listView1.View = View.Details;
+            this.listView1.ContextMenu = this.contextMenu1;
             this.listView1.SelectedIndexChanged += new EventHandler(this.listView1_SelectedIndexChanged);
             // 
             // columnHeader1
