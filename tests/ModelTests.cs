@@ -152,10 +152,7 @@ namespace PDA.Tests
         public void StatBalance_CountsWithinTheDatesAndGivesTheCurrency()
         {
             Fresh();
-            MyPurseDataSet.CurrencyInfoRow currency = DataAccessInstance.CurrencyInfoDataTable.NewCurrencyInfoRow();
-            currency.Name = "人民币";
-            currency.Symbol = "￥";
-            DataAccessInstance.CurrencyInfoDataTable.AddCurrencyInfoRow(currency);
+            AddCurrency("人民币", "￥");
             AddAccount("A", 1000M);
             AddAccount("B", 1000M);
             AddItem("日常", "工资", 0);

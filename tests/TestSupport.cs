@@ -30,6 +30,14 @@ namespace PDA.Tests
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
         }
 
+        public static void AddCurrency(string name, string symbol)
+        {
+            MyPurseDataSet.CurrencyInfoRow currency = DataAccessInstance.CurrencyInfoDataTable.NewCurrencyInfoRow();
+            currency.Name = name;
+            currency.Symbol = symbol;
+            DataAccessInstance.CurrencyInfoDataTable.AddCurrencyInfoRow(currency);
+        }
+
         public static MyPurseDataSet.AccountInfoRow AddAccount(string name, decimal money)
         {
             MyPurseDataSet.AccountInfoRow row = DataAccessInstance.NewAccountInfo();
