@@ -2,11 +2,12 @@
 // handheld's host that is not here. It shows no keyboard: it only keeps whether the keyboard is
 // up, tells when that changes, and gives the rectangle the keyboard covers on a 240 x 320 screen.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 
 namespace Microsoft.WindowsCE.Forms
 {
-    public class InputPanel
+    public class InputPanel : Component
     {
         private bool enabled;
 

@@ -247,6 +247,13 @@ namespace PDA.Tests
                 Get<TextBox>(form, "txtItem").Text = "午餐";
                 Click(form, "menuItem1");
                 Assert.Equal("输入的收支项目已经存在，请重新录入！", Status(form));
+                // A failure in the data layer is shown, not success, and the input stays.
+                DataAccessInstance.ItemsDataTable.Constraints.Add(new System.Data.UniqueConstraint(DataAccessInstance.ItemsDataTable.NameColumn));
+                Get<RadioButton>(form, "rbIn").Checked = true;
+                Get<TextBox>(form, "txtNewType").Text = "工资";
+                Click(form, "menuItem1");
+                Assert.NotEqual("增加收支项目完成。", Status(form));
+                Assert.Equal("午餐", Get<TextBox>(form, "txtItem").Text);
                 Assert.Equal(1, DataAccessInstance.ItemsDataTable.Count);
                 Click(form, "menuItem2");
                 Assert.Equal(DialogResult.Cancel, form.DialogResult);
@@ -263,6 +270,12 @@ namespace PDA.Tests
                 Form opened = WhenModal(() => ClickItem(view, item), null);
                 Assert.IsType<CessCalculatorForm>(opened);
                 Assert.True(item.IsSelected);
+                // An item with a caption and no image is drawn without failing.
+                ImageItem captionOnly = new ImageItem(null, "无图");
+                captionOnly.IsSelected = true;
+                view.Items.Add(captionOnly);
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(view.Width, view.Height))
+                    view.DrawToBitmap(bitmap, view.ClientRectangle);
             }
         }
 

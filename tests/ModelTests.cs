@@ -19,6 +19,9 @@ namespace PDA.Tests
             Assert.NotEqual(account.Id, other.Id);
             Assert.Equal("现金", DataAccessInstance.GetAccountInfoDataByID(account.Id).Name);
             Assert.True(DataAccessInstance.AccountInfoExistsByName("现金"));
+            AddItem("日常", "午餐", 1);
+            AddRecord("现金", "支出", "午餐", 10M, Day);
+            MyPurseDataSet.VirementDocumentInfoRow transfer = AddTransfer("银行卡", "现金", 5M, Day);
 
             MyPurseDataSet.AccountInfoRow changed = DataAccessInstance.NewAccountInfo();
             changed.Name = "钱包";
@@ -31,7 +34,11 @@ namespace PDA.Tests
             MyPurseDataSet.AccountInfoRow found = DataAccessInstance.GetAccountInfoDataByID(account.Id);
             Assert.Equal("钱包", found.Name);
             Assert.Equal("美元", found.Currency);
-            Assert.Equal(100M, found.NowMoney);
+            Assert.Equal(95M, found.NowMoney);
+            // The new name goes to the account's records and transfers, so they still count.
+            Assert.Single(DataAccessInstance.GetBalanceOfPaymentsRecordByAccountName("钱包"));
+            DataAccessInstance.DeleteVirementDocumentInfo(transfer.Id);
+            Assert.Equal(90M, found.NowMoney);
 
             int id = account.Id;
             DataAccessInstance.DeleteAccountInfo(id);
@@ -228,10 +235,16 @@ namespace PDA.Tests
         [Fact]
         public void MissingDataFile_IsRefused()
         {
+            Fresh();
+            AddAccount("A", 100M);
             string missing = TempFile(".xml");
             Assert.Throws<CustomApplicationException>(() => DataAccessInstance.LoadXML(missing));
             Assert.Throws<CustomApplicationException>(() => DataAccessInstance.ResumeForXML(missing));
-            Assert.Equal(0, DataAccessInstance.AccountInfoDataTable.Count);
+            // A file that is not a backup is refused too, and the data stays as it was.
+            string notABackup = TempFile(".dsBak");
+            File.WriteAllText(notABackup, "不是备份");
+            Assert.Throws<CustomApplicationException>(() => DataAccessInstance.ResumeForXML(notABackup));
+            Assert.Equal(100M, Balance("A"));
         }
     }
 }

@@ -48,8 +48,10 @@ namespace PDACommonModel
             {
                 if (File.Exists(path))
                 { 
-                    FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                    dataSetInstance.ReadXml(fileStream);
+                    using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    {
+                        dataSetInstance.ReadXml(fileStream);
+                    }
                 } 
                 else 
                 {
@@ -76,12 +78,14 @@ namespace PDACommonModel
         { 
             try 
             {
-                // A new data set replaces the old one before reading, so no rows from the earlier
-                // load survive. If the file is missing, the data set stays empty.
-                dataSetInstance = new MyPurseDataSet();
+                // The file is read into a new data set, which replaces the old one once reading
+                // succeeds, so no rows from the earlier load survive. If the file is missing or
+                // unreadable, the data stays as it was.
+                MyPurseDataSet resumedDataSet = new MyPurseDataSet();
                 if (File.Exists(path))
                 { 
-                    dataSetInstance.ReadXml(path);
+                    resumedDataSet.ReadXml(path);
+                    dataSetInstance = resumedDataSet;
                 } 
                 else 
                 {
@@ -252,6 +256,17 @@ namespace PDACommonModel
             // the balance.
             if (foundRows.Length == 1)
             { 
+                // Records and transfers are tied to the account by name, so a new name goes to
+                // them too.
+                string oldName = EscapeFilterValue(foundRows[0]["Name"].ToString());
+                foreach (DataRow row in dataSetInstance.RevenueAndExpenditureRecordInfo.Select("AccountName = '" + oldName + "'"))
+                    row["AccountName"] = accountInfo.Name;
+                foreach (DataRow row in dataSetInstance.VirementDocumentInfo.Select("AccountName = '" + oldName + "'"))
+                    row["AccountName"] = accountInfo.Name;
+                foreach (DataRow row in dataSetInstance.VirementDocumentInfo.Select("TargetAccountName = '" + oldName + "'"))
+                    row["TargetAccountName"] = accountInfo.Name;
+                dataSetInstance.RevenueAndExpenditureRecordInfo.AcceptChanges();
+                dataSetInstance.VirementDocumentInfo.AcceptChanges();
                 foundRows[0].BeginEdit(); 
                 (foundRows[0] as MyPurseDataSet.AccountInfoRow).Name = accountInfo.Name;
                 (foundRows[0] as MyPurseDataSet.AccountInfoRow).AccountType = accountInfo.AccountType;

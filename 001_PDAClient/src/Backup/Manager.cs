@@ -184,7 +184,7 @@ namespace PDAClient.Backup
 
                 // Proposes a name built from the current time, so repeated backups get different
                 // default names.
-                this.sfdSaveBackup.FileName = System.DateTime.Now.ToString("yyyyMMddhhmmss");
+                this.sfdSaveBackup.FileName = System.DateTime.Now.ToString("yyyyMMddHHmmss");
                 if (this.sfdSaveBackup.ShowDialog() == DialogResult.OK)
                 {
                     StringBuilder strBuilder = new StringBuilder();
@@ -206,7 +206,7 @@ namespace PDAClient.Backup
                     strBuilder.Append(@"文件目录：" + "\r\n" + "  " + Path.GetDirectoryName(this.ofdOpenBackup.FileName) + "\r\n");
                     strBuilder.Append(@"文件名称：" + "\r\n" + "  " + Path.GetFileName(this.ofdOpenBackup.FileName) + "\r\n");
                     // The file's last write time is shown as the time the backup was taken.
-                    strBuilder.Append(@"备份时间：" + "\r\n" + "  " + fileinfo.LastWriteTime.ToString("yyyy年MM月dd日 hh:mm:ss") + "\r\n");
+                    strBuilder.Append(@"备份时间：" + "\r\n" + "  " + fileinfo.LastWriteTime.ToString("yyyy年MM月dd日 HH:mm:ss") + "\r\n");
                     strBuilder.Append(@"文件大小：" + "\r\n" + "  " + fileinfo.Length.ToString() + " bytes");
                     this.txtShow.Text = strBuilder.ToString();
                     this.resumeFilePath = this.ofdOpenBackup.FileName;

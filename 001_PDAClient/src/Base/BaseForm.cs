@@ -183,6 +183,20 @@ namespace PDAClient.Base
         }
 
         /// <summary>
+        /// 释放软键面板，并解除其事件
+        /// </summary>
+        /// <param name="disposing">是否释放托管资源</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.inputPanel.EnabledChanged -= new EventHandler(inputPanel_EnabledChanged);
+                this.inputPanel.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// 重写OnClosing方法
         /// </summary>
         /// <param name="e">事件参数</param>

@@ -184,12 +184,16 @@ namespace PDAClient.Configuration
                 isFinish = true;
                 if (txtNewType.Enabled)
                     LoadItems(rbIn.Checked);
+                ClearInput();
+                ShowConfirmInfo("增加收支项目完成。", lbStatus);
+            }
+            catch (System.Data.DataException ex)
+            {
+                ShowConfirmInfo(ex.Message, lbStatus);
             }
             finally
             {
                 SetFormStatus(false, menuItem1);
-                ClearInput();
-                ShowConfirmInfo("增加收支项目完成。", lbStatus);
             }
         }
 

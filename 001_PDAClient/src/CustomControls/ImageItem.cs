@@ -80,10 +80,12 @@ namespace PDAClient.CustomControls
                 imgAttr.SetColorKey(transparence, transparence);
                 e.DrawImage(this.img, new Rectangle(x, y, this.img.Width, this.img.Height),
                     0, 0, this.img.Width, this.img.Height, GraphicsUnit.Pixel, imgAttr);
+                imgAttr.Dispose();
             }
 
-            // Draws the text for this item, bottom centered
-            if (this.itemText != string.Empty)
+            // Draws the text for this item, bottom centered; with no image there is nothing to
+            // place it under
+            if (this.itemText != string.Empty && this.img != null)
             {
                 Font fnt = new System.Drawing.Font("宋体", 9, FontStyle.Regular);
                 SizeF size = e.MeasureString(itemText, fnt);
@@ -98,7 +100,9 @@ namespace PDAClient.CustomControls
                     newX = (int)(this.img.Width - size.Width) / 2 + x;
                     newY = y + this.img.Height + 3;
 
-                    e.DrawString(itemText, fnt, new SolidBrush(Color.Black), (float)newX, (float)newY);
+                    SolidBrush brush = new SolidBrush(Color.Black);
+                    e.DrawString(itemText, fnt, brush, (float)newX, (float)newY);
+                    brush.Dispose();
                 }
                 else
                 {
@@ -129,11 +133,13 @@ namespace PDAClient.CustomControls
                     // line.
                     size = e.MeasureString(newText.ToString(), fnt);
                     e.DrawString(newText.ToString(), fnt, brush, (int)(this.img.Width - size.Width) / 2 + x, (float)y + this.img.Height + count * size.Height + 4);
+                    brush.Dispose();
                 }
+                fnt.Dispose();
             }
 
             // If selected draws a rectangle around the image
-            if (this.isSelected)
+            if (this.isSelected && this.img != null)
             {
                 Pen pen = new Pen(Color.FromArgb(191,191,191));
                 pen.Width = 1;
@@ -142,6 +148,7 @@ namespace PDAClient.CustomControls
                 e.DrawLine(pen, x, y, x, y + this.img.Height);
                 e.DrawLine(pen, x + this.img.Width, y, x + this.img.Width, y + this.img.Height);
                 e.DrawLine(pen, x + this.img.Width, y + this.img.Height, x, y + this.img.Height);
+                pen.Dispose();
             }
         }
 

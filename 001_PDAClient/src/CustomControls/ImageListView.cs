@@ -66,7 +66,7 @@ namespace PDAClient.CustomControls
             for (int i = 0; i < this.items.Count; i++)
             {
                 ImageItem item = this.items[i];
-                int x = (i % columns) * itemWidth + (itemWidth - item.Image.Width) / 2;
+                int x = (i % columns) * itemWidth + (itemWidth - (item.Image == null ? 0 : item.Image.Width)) / 2;
                 int y = (i / columns) * itemHeight + 10;
                 item.DrawItem(e.Graphics, x, y, this.transparenceColor);
             }
@@ -82,7 +82,7 @@ namespace PDAClient.CustomControls
             base.OnMouseUp(e);
             foreach (ImageItem item in this.items)
             {
-                if (new Rectangle(item.X, item.Y, item.Image.Width, item.Image.Height).Contains(e.X, e.Y))
+                if (item.Image != null && new Rectangle(item.X, item.Y, item.Image.Width, item.Image.Height).Contains(e.X, e.Y))
                 {
                     foreach (ImageItem other in this.items)
                     {

@@ -88,6 +88,7 @@ namespace PDAClient.Tools
                 case "所得税计算器":
                     CessCalculatorForm cessCalculatorFrom = new CessCalculatorForm();
                     cessCalculatorFrom.ShowDialog();
+                    cessCalculatorFrom.Dispose();
                     break;
             }
         }

@@ -271,6 +271,7 @@ namespace PDAClient.VirementDocumentInfo
                 //重新加载账户信息
                 this.LoadVirementDocumentInfo();
             }
+            frm.Dispose();
         }
 
         private void menuItem3_Click(object sender, EventArgs e)
@@ -285,6 +286,7 @@ namespace PDAClient.VirementDocumentInfo
                     //重新加载账户信息
                     this.LoadVirementDocumentInfo();
                 }
+                frm.Dispose();
             }
         }
 
