@@ -258,12 +258,12 @@ namespace PDACommonModel
             { 
                 // Records and transfers are tied to the account by name, so a new name goes to
                 // them too.
-                string oldName = EscapeFilterValue(foundRows[0]["Name"].ToString());
-                foreach (DataRow row in dataSetInstance.RevenueAndExpenditureRecordInfo.Select("AccountName = '" + oldName + "'"))
+                string oldName = foundRows[0]["Name"].ToString();
+                foreach (DataRow row in GetBalanceOfPaymentsRecordByAccountName(oldName))
                     row["AccountName"] = accountInfo.Name;
-                foreach (DataRow row in dataSetInstance.VirementDocumentInfo.Select("AccountName = '" + oldName + "'"))
+                foreach (DataRow row in dataSetInstance.VirementDocumentInfo.Select("AccountName = '" + EscapeFilterValue(oldName) + "'"))
                     row["AccountName"] = accountInfo.Name;
-                foreach (DataRow row in dataSetInstance.VirementDocumentInfo.Select("TargetAccountName = '" + oldName + "'"))
+                foreach (DataRow row in dataSetInstance.VirementDocumentInfo.Select("TargetAccountName = '" + EscapeFilterValue(oldName) + "'"))
                     row["TargetAccountName"] = accountInfo.Name;
                 dataSetInstance.RevenueAndExpenditureRecordInfo.AcceptChanges();
                 dataSetInstance.VirementDocumentInfo.AcceptChanges();

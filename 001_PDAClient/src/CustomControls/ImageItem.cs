@@ -88,6 +88,7 @@ namespace PDAClient.CustomControls
             if (this.itemText != string.Empty && this.img != null)
             {
                 Font fnt = new System.Drawing.Font("宋体", 9, FontStyle.Regular);
+                SolidBrush brush = new SolidBrush(Color.Black);
                 SizeF size = e.MeasureString(itemText, fnt);
                 int newX = 0;
                 int newY = 0;
@@ -100,15 +101,12 @@ namespace PDAClient.CustomControls
                     newX = (int)(this.img.Width - size.Width) / 2 + x;
                     newY = y + this.img.Height + 3;
 
-                    SolidBrush brush = new SolidBrush(Color.Black);
                     e.DrawString(itemText, fnt, brush, (float)newX, (float)newY);
-                    brush.Dispose();
                 }
                 else
                 {
                     StringBuilder newText = new StringBuilder();
                     StringBuilder sb = new StringBuilder();
-                    SolidBrush brush = new SolidBrush(Color.Black);
                     int count = 0;
                     for (int i = 0; i < itemText.Length; i ++)
                     {
@@ -133,8 +131,8 @@ namespace PDAClient.CustomControls
                     // line.
                     size = e.MeasureString(newText.ToString(), fnt);
                     e.DrawString(newText.ToString(), fnt, brush, (int)(this.img.Width - size.Width) / 2 + x, (float)y + this.img.Height + count * size.Height + 4);
-                    brush.Dispose();
                 }
+                brush.Dispose();
                 fnt.Dispose();
             }
 
