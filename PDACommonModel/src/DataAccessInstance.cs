@@ -397,12 +397,10 @@ namespace PDACommonModel
         public static void AddBalanceOfPayments(MyPurseDataSet.RevenueAndExpenditureRecordInfoRow balanceOfPaymentsInfo)
         { 
             dataSetInstance.RevenueAndExpenditureRecordInfo.AddRevenueAndExpenditureRecordInfoRow(balanceOfPaymentsInfo);
-            bool isCome = true; 
-            decimal money = 0; 
             // Only Type exactly equal to "收入" counts as income and uses InMoney. Any other Type is
             // treated as an expense and uses OutMoney.
-            isCome = (balanceOfPaymentsInfo.Type == "收入") ? true : false;
-            money = (balanceOfPaymentsInfo.Type == "收入") ? balanceOfPaymentsInfo.InMoney : balanceOfPaymentsInfo.OutMoney;
+            bool isCome = balanceOfPaymentsInfo.Type == "收入";
+            decimal money = (balanceOfPaymentsInfo.Type == "收入") ? balanceOfPaymentsInfo.InMoney : balanceOfPaymentsInfo.OutMoney;
             SetAccountInfoOfMoney(balanceOfPaymentsInfo.AccountName, money, isCome);
             // The item matching ItemType, Item and IsIncome (0 for income, 1 for expense) must
             // already exist, or SetUseCount throws.
@@ -428,16 +426,14 @@ namespace PDACommonModel
             DataRow[] foundRows = dataSetInstance.RevenueAndExpenditureRecordInfo.Select("Id = " + oldInfo.Id); 
             if (foundRows.Length > 0)
             { 
-                bool isCome = false; 
-                decimal money = 0; 
-                isCome = (oldInfo.Type == "收入") ? true : false;
-                money = (oldInfo.Type == "收入") ? oldInfo.InMoney : oldInfo.OutMoney;
+                bool isCome = oldInfo.Type == "收入";
+                decimal money = (oldInfo.Type == "收入") ? oldInfo.InMoney : oldInfo.OutMoney;
                 // The old effect is reversed before the new one is applied, so changing the
                 // account, type or amount all work the same way. For example, an expense edited
                 // from 50 to 80 on one account gives +50 then -80, a net change of -30.
                 SetAccountInfoOfMoney(oldInfo.AccountName, money, !isCome);
 
-                isCome = (balanceOfPaymentsInfo.Type == "收入") ? true : false;
+                isCome = balanceOfPaymentsInfo.Type == "收入";
                 money = (balanceOfPaymentsInfo.Type == "收入") ? balanceOfPaymentsInfo.InMoney : balanceOfPaymentsInfo.OutMoney;
                 SetAccountInfoOfMoney(balanceOfPaymentsInfo.AccountName, money, isCome);
 
@@ -480,12 +476,10 @@ namespace PDACommonModel
             DataRow[] foundRows = dataSetInstance.RevenueAndExpenditureRecordInfo.Select("Id = " + id); 
             if (foundRows.Length > 0) 
             { 
-                bool isCome = false; 
-                decimal money = 0; 
-                isCome = (foundRows[0]["Type"].ToString() == "收入") ? true : false; 
+                bool isCome = foundRows[0]["Type"].ToString() == "收入"; 
                 // Fields are read by column name here because the row is about to be deleted. The
                 // balance is reversed first: a deleted expense of 30 adds 30 back.
-                money = (foundRows[0]["Type"].ToString() == "收入") ? 
+                decimal money = (foundRows[0]["Type"].ToString() == "收入") ? 
                     Convert.ToDecimal(foundRows[0]["InMoney"]) : Convert.ToDecimal(foundRows[0]["OutMoney"]); 
                 SetAccountInfoOfMoney(foundRows[0]["AccountName"].ToString(), money, !isCome); 
 
@@ -522,7 +516,7 @@ namespace PDACommonModel
         public static MyPurseDataSet.RevenueAndExpenditureRecordInfoRow GetBalanceOfPaymentRecordById(int id)
         { 
             // Throws IndexOutOfRangeException when no record has this id.
-            return (MyPurseDataSet.RevenueAndExpenditureRecordInfoRow)dataSetInstance.RevenueAndExpenditureRecordInfo.Select("Id = " + id)[0];;
+            return (MyPurseDataSet.RevenueAndExpenditureRecordInfoRow)dataSetInstance.RevenueAndExpenditureRecordInfo.Select("Id = " + id)[0];
         } 
         #endregion 
         #endregion 
@@ -633,7 +627,7 @@ namespace PDACommonModel
         public static MyPurseDataSet.VirementDocumentInfoRow GetVirementDocumentInfoById(int id)
         { 
             // Throws IndexOutOfRangeException when no transfer has this id.
-            return (MyPurseDataSet.VirementDocumentInfoRow)dataSetInstance.VirementDocumentInfo.Select("Id = " + id)[0];; 
+            return (MyPurseDataSet.VirementDocumentInfoRow)dataSetInstance.VirementDocumentInfo.Select("Id = " + id)[0]; 
         } 
         #endregion 
         #endregion 
@@ -714,7 +708,7 @@ namespace PDACommonModel
             editRow.IsIncome = newRow.IsIncome;
             editRow.UseCount = newRow.UseCount;
 
-            editRow.BeginEdit();
+            editRow.EndEdit();
             dataSetInstance.RevenueAndExpenditureItemInfo.AcceptChanges(); 
         } 
         #endregion 
@@ -871,8 +865,7 @@ namespace PDACommonModel
             result = new StatBalanceMobel();
             for (int i = 0; i < balanceView.Count; i++)
             {
-                decimal curInMoney = 0;
-                curInMoney = Convert.ToDecimal(balanceView[i]["InMoney"]);
+                decimal curInMoney = Convert.ToDecimal(balanceView[i]["InMoney"]);
                 // Records are classified by a nonzero InMoney, not by Type. A row with InMoney
                 // equal to 0 is counted as an expense even when its OutMoney is also 0.
                 if (curInMoney != 0)
