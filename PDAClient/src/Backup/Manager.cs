@@ -188,7 +188,6 @@ namespace PDAClient.Backup
                 if (this.sfdSaveBackup.ShowDialog() == DialogResult.OK)
                 {
                     StringBuilder strBuilder = new StringBuilder();
-                    FileInfo fileinfo = new FileInfo(this.sfdSaveBackup.FileName);  
                     strBuilder.Append(@"文件目录：" + "\r\n" + "  " + Path.GetDirectoryName(this.sfdSaveBackup.FileName) + "\r\n");
                     strBuilder.Append(@"文件名称：" + "\r\n" + "  " + Path.GetFileName(this.sfdSaveBackup.FileName) + "\r\n");
                     this.txtShow.Text = strBuilder.ToString();

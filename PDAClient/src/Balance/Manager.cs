@@ -67,20 +67,20 @@ namespace PDAClient.Balance
                 ShowConfirmInfo("没有账户信息，查询失败！", lbStatus);
                 return;
             }
-            StatBalanceMobel BalanceMobels = null;
-            string _Currency = string.Empty;
+            StatBalanceMobel statBalance = null;
+            string currencyLabel = string.Empty;
             // The account is passed by its Name column, not the Id bound as ValueMember, so
             // renaming an account changes which records match. The currency comes back from the
             // same call and is applied to every amount label.
-            DataAccessInstance.Stat_Balance(dtpStartDateTime.Value, dtpEndDateTime.Value, ((DataRowView)cbbAccountType.SelectedItem)["Name"].ToString(), out BalanceMobels, out _Currency);
-            lbIn.Text = BalanceMobels.InMoney.ToString("0.00");
-            lbOut.Text = BalanceMobels.OutMoney.ToString("0.00");
-            lbInCount.Text = BalanceMobels.InCount.ToString() + " 次";
-            lbOutCount.Text = BalanceMobels.OutCount.ToString() + " 次";
-            lbMoney.Text = BalanceMobels.Money.ToString("0.00");
-            lbVirIn.Text = BalanceMobels.VirementInMoney.ToString("0.00");
-            lbVirOut.Text = BalanceMobels.VirementOutMoney.ToString("0.00");
-            lbOutCurrency.Text = lbVirInCurrency.Text = lbVirOutCurrency.Text = lbNowMoneyCurrency.Text = lbInCurrency.Text = _Currency;
+            DataAccessInstance.Stat_Balance(dtpStartDateTime.Value, dtpEndDateTime.Value, ((DataRowView)cbbAccountType.SelectedItem)["Name"].ToString(), out statBalance, out currencyLabel);
+            lbIn.Text = statBalance.InMoney.ToString("0.00");
+            lbOut.Text = statBalance.OutMoney.ToString("0.00");
+            lbInCount.Text = statBalance.InCount.ToString() + " 次";
+            lbOutCount.Text = statBalance.OutCount.ToString() + " 次";
+            lbMoney.Text = statBalance.Money.ToString("0.00");
+            lbVirIn.Text = statBalance.VirementInMoney.ToString("0.00");
+            lbVirOut.Text = statBalance.VirementOutMoney.ToString("0.00");
+            lbOutCurrency.Text = lbVirInCurrency.Text = lbVirOutCurrency.Text = lbNowMoneyCurrency.Text = lbInCurrency.Text = currencyLabel;
             ShowConfirmInfo("账户结存查询完成！", lbStatus);
         }
         private void Manager_Load(object sender, EventArgs e)

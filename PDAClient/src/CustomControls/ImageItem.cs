@@ -101,7 +101,7 @@ namespace PDAClient.CustomControls
                     newX = (int)(this.img.Width - size.Width) / 2 + x;
                     newY = y + this.img.Height + 3;
 
-                    e.DrawString(itemText, fnt, brush, (float)newX, (float)newY);
+                    e.DrawString(itemText, fnt, brush, newX, newY);
                 }
                 else
                 {
@@ -119,7 +119,7 @@ namespace PDAClient.CustomControls
                             sb.Append(newText.ToString().Substring(0, newText.Length - 1));
                             size = e.MeasureString(sb.ToString(), fnt);
                             // Lines stack below the image at 4 pixels plus count line heights.
-                            e.DrawString(sb.ToString(), fnt, brush, (int)(this.img.Width - size.Width) / 2 + x, (float)y + this.img.Height + count * size.Height + 4);
+                            e.DrawString(sb.ToString(), fnt, brush, (int)(this.img.Width - size.Width) / 2 + x, y + this.img.Height + count * size.Height + 4);
                             newText.Remove(0, newText.Length);
                             newText.Append(itemText[i]);
                             sb.Remove(0, sb.Length);
@@ -130,7 +130,7 @@ namespace PDAClient.CustomControls
                     // The remaining characters, which always include the last one, go on the final
                     // line.
                     size = e.MeasureString(newText.ToString(), fnt);
-                    e.DrawString(newText.ToString(), fnt, brush, (int)(this.img.Width - size.Width) / 2 + x, (float)y + this.img.Height + count * size.Height + 4);
+                    e.DrawString(newText.ToString(), fnt, brush, (int)(this.img.Width - size.Width) / 2 + x, y + this.img.Height + count * size.Height + 4);
                 }
                 brush.Dispose();
                 fnt.Dispose();
