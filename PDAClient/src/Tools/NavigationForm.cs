@@ -86,9 +86,9 @@ namespace PDAClient.Tools
             switch (e.Item.Text)
             {
                 case "所得税计算器":
-                    CessCalculatorForm cessCalculatorFrom = new CessCalculatorForm();
-                    cessCalculatorFrom.ShowDialog();
-                    cessCalculatorFrom.Dispose();
+                    CessCalculatorForm cessCalculatorForm = new CessCalculatorForm();
+                    cessCalculatorForm.ShowDialog();
+                    cessCalculatorForm.Dispose();
                     break;
             }
         }
