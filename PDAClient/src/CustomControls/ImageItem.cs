@@ -73,19 +73,19 @@ namespace PDAClient.CustomControls
             this.x = x;
             this.y = y;
 
-            if (this.img != null)
-            {
-                ImageAttributes imgAttr = new ImageAttributes();
-                // Equal low and high keys make only that exact color transparent.
-                imgAttr.SetColorKey(transparence, transparence);
-                e.DrawImage(this.img, new Rectangle(x, y, this.img.Width, this.img.Height),
-                    0, 0, this.img.Width, this.img.Height, GraphicsUnit.Pixel, imgAttr);
-                imgAttr.Dispose();
-            }
+            // With no image there is nothing to draw, to place the caption under or to frame
+            if (this.img == null)
+                return;
 
-            // Draws the text for this item, bottom centered; with no image there is nothing to
-            // place it under
-            if (this.itemText != string.Empty && this.img != null)
+            ImageAttributes imgAttr = new ImageAttributes();
+            // Equal low and high keys make only that exact color transparent.
+            imgAttr.SetColorKey(transparence, transparence);
+            e.DrawImage(this.img, new Rectangle(x, y, this.img.Width, this.img.Height),
+                0, 0, this.img.Width, this.img.Height, GraphicsUnit.Pixel, imgAttr);
+            imgAttr.Dispose();
+
+            // Draws the text for this item, bottom centered
+            if (this.itemText != string.Empty)
             {
                 Font fnt = new System.Drawing.Font("宋体", 9, FontStyle.Regular);
                 SolidBrush brush = new SolidBrush(Color.Black);
@@ -137,7 +137,7 @@ namespace PDAClient.CustomControls
             }
 
             // If selected draws a rectangle around the image
-            if (this.isSelected && this.img != null)
+            if (this.isSelected)
             {
                 Pen pen = new Pen(Color.FromArgb(191,191,191));
                 pen.Width = 1;
