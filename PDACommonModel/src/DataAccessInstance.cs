@@ -400,7 +400,7 @@ namespace PDACommonModel
             // Only Type exactly equal to "收入" counts as income and uses InMoney. Any other Type is
             // treated as an expense and uses OutMoney.
             bool isCome = balanceOfPaymentsInfo.Type == "收入";
-            decimal money = (balanceOfPaymentsInfo.Type == "收入") ? balanceOfPaymentsInfo.InMoney : balanceOfPaymentsInfo.OutMoney;
+            decimal money = isCome ? balanceOfPaymentsInfo.InMoney : balanceOfPaymentsInfo.OutMoney;
             SetAccountInfoOfMoney(balanceOfPaymentsInfo.AccountName, money, isCome);
             // The item matching ItemType, Item and IsIncome (0 for income, 1 for expense) must
             // already exist, or SetUseCount throws.
@@ -427,14 +427,14 @@ namespace PDACommonModel
             if (foundRows.Length > 0)
             { 
                 bool isCome = oldInfo.Type == "收入";
-                decimal money = (oldInfo.Type == "收入") ? oldInfo.InMoney : oldInfo.OutMoney;
+                decimal money = isCome ? oldInfo.InMoney : oldInfo.OutMoney;
                 // The old effect is reversed before the new one is applied, so changing the
                 // account, type or amount all work the same way. For example, an expense edited
                 // from 50 to 80 on one account gives +50 then -80, a net change of -30.
                 SetAccountInfoOfMoney(oldInfo.AccountName, money, !isCome);
 
                 isCome = balanceOfPaymentsInfo.Type == "收入";
-                money = (balanceOfPaymentsInfo.Type == "收入") ? balanceOfPaymentsInfo.InMoney : balanceOfPaymentsInfo.OutMoney;
+                money = isCome ? balanceOfPaymentsInfo.InMoney : balanceOfPaymentsInfo.OutMoney;
                 SetAccountInfoOfMoney(balanceOfPaymentsInfo.AccountName, money, isCome);
 
                 foundRows[0].BeginEdit(); 
@@ -479,7 +479,7 @@ namespace PDACommonModel
                 bool isCome = foundRows[0]["Type"].ToString() == "收入"; 
                 // Fields are read by column name here because the row is about to be deleted. The
                 // balance is reversed first: a deleted expense of 30 adds 30 back.
-                decimal money = (foundRows[0]["Type"].ToString() == "收入") ? 
+                decimal money = isCome ? 
                     Convert.ToDecimal(foundRows[0]["InMoney"]) : Convert.ToDecimal(foundRows[0]["OutMoney"]); 
                 SetAccountInfoOfMoney(foundRows[0]["AccountName"].ToString(), money, !isCome); 
 

@@ -67,8 +67,8 @@ namespace PDAClient.Balance
                 ShowConfirmInfo("没有账户信息，查询失败！", lbStatus);
                 return;
             }
-            StatBalanceMobel statBalance = null;
-            string currencyLabel = string.Empty;
+            StatBalanceMobel statBalance;
+            string currencyLabel;
             // The account is passed by its Name column, not the Id bound as ValueMember, so
             // renaming an account changes which records match. The currency comes back from the
             // same call and is applied to every amount label.
